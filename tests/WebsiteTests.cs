@@ -1,3 +1,4 @@
+using JaldeVex.Models;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
@@ -19,6 +20,18 @@ namespace JaldeVex.Tests
             Assert.Contains("<td>Milka 300g</td><td>600</td><td>Slatkisi</td><td></td>", html);
             Assert.Contains("<td>Chips Domacinski</td><td>200</td><td>Slanisi</td><td>Akcija</td>", html);
             Assert.Equal(2, html.Split("Akcija").Length);
+        }
+
+        [Fact]
+        public async Task ErrorPageShowsRequestId()
+        {
+            Assert.Matches(@"Request ID: \S+", await client.GetStringAsync("/Website/Error"));
+        }
+
+        [Fact]
+        public void RequestIdHiddenWhenEmpty()
+        {
+            Assert.False(new ErrorViewModel { RequestId = "" }.ShowRequestId);
         }
     }
 }

@@ -11,5 +11,10 @@ namespace JaldeVex.Controllers
             // The view receives the shared static list itself, not a copy.
             return View(Data.Proizvodi);
         }
+
+        public IActionResult Error()
+        {
+            return View(new ErrorViewModel { RequestId = HttpContext.TraceIdentifier });
+        }
     }
 }
