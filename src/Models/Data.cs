@@ -4,8 +4,6 @@ namespace JaldeVex.Models
 {
     public class Data
     {
-        public Data() { }
-
         /// <summary>
         /// Declared before Proizvodi on purpose: static initializers run in textual order, so
         /// Proizvodi's Kategorije[0] and Kategorije[1] would fail if this came later.
